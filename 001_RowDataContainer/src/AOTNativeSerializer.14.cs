@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using RowDataContainer;
-using RowDataContainer.KOR;
+using static RowDataContainer.KOR;
 
 public sealed partial class AOTNativeSerializer : TypeModel
 {

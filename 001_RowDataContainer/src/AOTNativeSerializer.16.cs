@@ -4,7 +4,7 @@ using System.Data.Common;
 /// Type model that reads DataUnit rows. Each concrete table row is a subtype of DataUnit and has
 /// its own protobuf field number, from 100 to 212.
 /// </summary>
-public sealed class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one DataUnit from the current message, returning either obj or a replacement of the

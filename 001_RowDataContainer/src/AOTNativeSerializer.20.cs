@@ -21,7 +21,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__DungeonID__key1 = (long)value.DungeonID;
 		if (val__DungeonID__key1 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__DungeonID__key1, writer);
 		}
 		else
@@ -33,7 +33,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Type__key2 = (int)value.Type;
 		if (val__Type__key2 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Type__key2, writer);
 		}
 		else
@@ -65,7 +65,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Need_Stage__key5 = (int)value.Need_Stage;
 		if (val__Need_Stage__key5 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Need_Stage__key5, writer);
 		}
 		else
@@ -75,7 +75,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Continuous_Play__key6 = (int)value.Continuous_Play;
 		if (val__Continuous_Play__key6 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Continuous_Play__key6, writer);
 		}
 		else
@@ -85,7 +85,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Add_Mission__key7 = (int)value.Add_Mission;
 		if (val__Add_Mission__key7 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Add_Mission__key7, writer);
 		}
 		else
@@ -135,7 +135,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__TimeLimit__key12 = (int)value.TimeLimit;
 		if (val__TimeLimit__key12 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__TimeLimit__key12, writer);
 		}
 		else
@@ -145,7 +145,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Difficulty__key13 = (int)value.Difficulty;
 		if (val__Difficulty__key13 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Difficulty__key13, writer);
 		}
 		else
@@ -408,7 +408,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__StageID__key1 = (long)value.StageID;
 		if (val__StageID__key1 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__StageID__key1, writer);
 		}
 		else
@@ -418,7 +418,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__Exp__key2 = (long)value.Exp;
 		if (val__Exp__key2 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__Exp__key2, writer);
 		}
 		else
@@ -428,7 +428,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__Gold__key3 = (long)value.Gold;
 		if (val__Gold__key3 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__Gold__key3, writer);
 		}
 		else
@@ -448,7 +448,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__TrainingTicket__key5 = (long)value.TrainingTicket;
 		if (val__TrainingTicket__key5 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__TrainingTicket__key5, writer);
 		}
 		else
@@ -458,7 +458,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__SkipTicket__key6 = (long)value.SkipTicket;
 		if (val__SkipTicket__key6 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__SkipTicket__key6, writer);
 		}
 		else
@@ -477,7 +477,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			for (int fieldIndex = 0; fieldIndex < val__SoulStone__key7.Length; fieldIndex++)
 			{
 				global::System.Int32 fieldValue = val__SoulStone__key7[fieldIndex];
-				ProtoWriter.WriteFieldHeader((int)7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32((global::System.Int32)fieldValue, writer);
 			}
 		}
@@ -485,7 +485,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__FirstReward__key8 = (int)value.FirstReward;
 		if (val__FirstReward__key8 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__FirstReward__key8, writer);
 		}
 		else
@@ -501,7 +501,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			for (int fieldIndex = 0; fieldIndex < val__Item__key9.Length; fieldIndex++)
 			{
 				global::System.Int64 fieldValue = val__Item__key9[fieldIndex];
-				ProtoWriter.WriteFieldHeader((int)9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader((int)9, WireType.Variant, writer);
 				ProtoWriter.WriteInt64((global::System.Int64)fieldValue, writer);
 			}
 		}
@@ -515,7 +515,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			for (int fieldIndex = 0; fieldIndex < val__BoxItem__key10.Length; fieldIndex++)
 			{
 				global::System.Int64 fieldValue = val__BoxItem__key10[fieldIndex];
-				ProtoWriter.WriteFieldHeader((int)10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader((int)10, WireType.Variant, writer);
 				ProtoWriter.WriteInt64((global::System.Int64)fieldValue, writer);
 			}
 		}
@@ -636,7 +636,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 						// The sub-item token must be passed back to EndSubItem, so that the reader
 						// resumes exactly after the packed block.
 						global::ProtoBuf.SubItemToken token__key = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -701,7 +701,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 					if (reader.WireType == WireType.String)
 					{
 						global::ProtoBuf.SubItemToken token__key = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt64());
 						}
@@ -746,7 +746,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 					if (reader.WireType == WireType.String)
 					{
 						global::ProtoBuf.SubItemToken token__key = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt64());
 						}
@@ -809,7 +809,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Index__key1 = (int)value.Index;
 		if (val__Index__key1 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Index__key1, writer);
 		}
 		else
@@ -956,7 +956,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__index__key1 = (int)value.index;
 		if (val__index__key1 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__index__key1, writer);
 		}
 		else
@@ -966,7 +966,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Type__key2 = (int)value.Type;
 		if (val__Type__key2 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Type__key2, writer);
 		}
 		else
@@ -976,7 +976,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		long val__Value__key3 = (long)value.Value;
 		if (val__Value__key3 != (long)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val__Value__key3, writer);
 		}
 		else
@@ -986,7 +986,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Available_Day__key4 = (int)value.Available_Day;
 		if (val__Available_Day__key4 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Available_Day__key4, writer);
 		}
 		else
@@ -996,7 +996,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Attribute__key5 = (int)value.Attribute;
 		if (val__Attribute__key5 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Attribute__key5, writer);
 		}
 		else
@@ -1006,7 +1006,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int val__Difficulty__key6 = (int)value.Difficulty;
 		if (val__Difficulty__key6 != (int)0)
 		{
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val__Difficulty__key6, writer);
 		}
 		else

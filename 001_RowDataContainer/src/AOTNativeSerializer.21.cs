@@ -113,49 +113,49 @@ public sealed partial class AOTNativeSerializer : TypeModel
     int val = obj.Index;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.Grade;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.Attribute;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.MonsterGroupID;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.Evolution_Grade;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.Distance;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.MobRate;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.MonsterSkillValue;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     // Repeated fields are written unpacked, as one header per element. A null array and an empty
@@ -165,7 +165,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     {
       for (int i = 0; i < array.Length; i++)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt64(array[i], dest);
       }
     }
@@ -174,14 +174,14 @@ public sealed partial class AOTNativeSerializer : TypeModel
     {
       for (int i = 0; i < array2.Length; i++)
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt64(array2[i], dest);
       }
     }
     val = obj.RecoveryMPType;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     // A float is stored as a fixed 4-byte value rather than a varint, so the reader must use
@@ -294,7 +294,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
           {
             SubItemToken subToken = ProtoReader.StartSubItem(source);
             list = new List<long>();
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               list.Add(source.ReadInt64());
             ProtoReader.EndSubItem(subToken, source);
           }
@@ -334,7 +334,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
           {
             SubItemToken subToken = ProtoReader.StartSubItem(source);
             newList = new List<long>();
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               newList.Add(source.ReadInt64());
             ProtoReader.EndSubItem(subToken, source);
           }
@@ -400,31 +400,31 @@ public sealed partial class AOTNativeSerializer : TypeModel
     int val = obj.Index;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.MobType;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.MobProperty;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.StrProperty;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.WeakProperty;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
   }
@@ -507,7 +507,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     long val = obj.StageID;
     if (val != default(long))
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     Dictionary<long, int> keyValuePairs = obj.FriendStage;
@@ -593,25 +593,25 @@ public sealed partial class AOTNativeSerializer : TypeModel
     int val = obj.Index;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.Stage;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.SkillType;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     long val2 = obj.SkillId;
     if (val2 != default(long))
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val2, dest);
     }
   }
@@ -688,7 +688,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     int val = obj.index;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     string tmp = obj.Code;
@@ -712,7 +712,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     val = obj.Title_Color;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     string tmp4 = obj.Message;
@@ -730,19 +730,19 @@ public sealed partial class AOTNativeSerializer : TypeModel
     val = obj.BT1_Act;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.BT1_Color;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.BT1_Font_Color;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     string tmp6 = obj.BT2_Label;
@@ -754,19 +754,19 @@ public sealed partial class AOTNativeSerializer : TypeModel
     val = obj.BT2_Act;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.BT2_Color;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
     val = obj.BT2_Font_Color;
     if (val != default(int))
     {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val, dest);
     }
   }

@@ -171,7 +171,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         // A zero Index is omitted from the stream and comes back as whatever a new row's Index
         // defaults to.
         if(writeData1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData1, writer);
         }
         string writeData2 = obj.GuideTitle;
@@ -186,7 +186,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         }
         int writeData4 = obj.GuideType;
         if(writeData4 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData4, writer);
         }
         // A null array is skipped entirely, which is indistinguishable on the wire from an empty
@@ -197,23 +197,23 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
             // well as the packed form. An empty array writes nothing, so on reading it comes back
             // as whatever the fresh row holds, not necessarily an empty array.
             for (int i = 0, len = writeData5.Length; i < len; ++i) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(writeData5[i], writer);
             }
         }
         int writeData6 = obj.FullSkip;
         if(writeData6 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData6, writer);
         }
         int writeData7 = obj.FullSkip_Reward;
         if(writeData7 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData7, writer);
         }
         int writeData8 = obj.GuideGrade;
         if(writeData8 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData8, writer);
         }
     }
@@ -289,7 +289,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
                     // chose.
                     if (reader.WireType == ProtoBuf.WireType.String) {
                         ProtoBuf.SubItemToken token_packed = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                             list.Add(reader.ReadInt64());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token_packed, reader);
@@ -392,12 +392,12 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         }
         int writeData1 = obj.Index;
         if(writeData1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData1, writer);
         }
         int writeData2 = obj.GuideIndex;
         if(writeData2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData2, writer);
         }
         string writeData3 = obj.NPCImage;
@@ -423,7 +423,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         // Clear is a byte, so a value of 0 is never written and only 1 to 255 appear on the wire.
         byte writeData7 = obj.Clear;
         if(writeData7 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteByte(writeData7, writer);
         }
     }
@@ -550,22 +550,22 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         }
         int writeData1 = obj.Index;
         if(writeData1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData1, writer);
         }
         int writeData2 = obj.Open_Type;
         if(writeData2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData2, writer);
         }
         int writeData3 = obj.Open_Value;
         if(writeData3 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData3, writer);
         }
         int writeData4 = obj.Preview_Page;
         if(writeData4 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData4, writer);
         }
     }
@@ -650,22 +650,22 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         }
         int writeData1 = obj.index;
         if(writeData1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData1, writer);
         }
         int writeData2 = obj.Guild_Level;
         if(writeData2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData2, writer);
         }
         int writeData3 = obj.Guild_Exp;
         if(writeData3 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData3, writer);
         }
         int writeData4 = obj.Guild_AccExp;
         if(writeData4 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData4, writer);
         }
     }
@@ -750,12 +750,12 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         }
         int writeData1 = obj.Index;
         if(writeData1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData1, writer);
         }
         int writeData2 = obj.Guild_Level;
         if(writeData2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData2, writer);
         }
         float writeData3 = obj.Guild_Skill_1;
@@ -788,7 +788,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel {
         }
         int writeData8 = obj.Guild_Daily_Reward;
         if(writeData8 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(writeData8, writer);
         }
         string writeData9 = obj.Guild_Skill_Description;

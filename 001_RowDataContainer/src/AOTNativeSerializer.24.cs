@@ -35,7 +35,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				{
 					// The header byte is (field << 3) | wire type. For field 1 as a varint that is
 					// (1 << 3) | 0 = 0x08.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					// Under the protobuf varint rules a negative int32 is sign-extended and takes
 					// ten bytes. A value like 300 takes two bytes, 0xAC 0x02.
 					ProtoBuf.ProtoWriter.WriteInt32(index, dest);
@@ -48,7 +48,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				// values outside the int range, so reader and writer must both stay Int64.
 				if (itemId != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(itemId, dest);
 				}
 				else
@@ -57,7 +57,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				int action = obj.Action;
 				if (action != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(action, dest);
 				}
 				else
@@ -66,7 +66,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				int type = obj.Type;
 				if (type != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(type, dest);
 				}
 				else
@@ -75,7 +75,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				long value = obj.Value;
 				if (value != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 				}
 				else
@@ -84,7 +84,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				int count = obj.Count;
 				if (count != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 				}
 				else
@@ -93,7 +93,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				int rate = obj.Rate;
 				if (rate != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
 				}
 				else
@@ -102,7 +102,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 				byte mileageCheck = obj.MileageCheck;
 				if (mileageCheck != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 					// This varint holds 0 to 255. It must be read back with ReadByte at field 8 to
 					// keep the same width.
 					ProtoBuf.ProtoWriter.WriteByte(mileageCheck, dest);
@@ -273,7 +273,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int index = obj.Index;
 				if (index != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(index, dest);
 				}
 				else
@@ -282,7 +282,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				long itemId = obj.ItemId;
 				if (itemId != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(itemId, dest);
 				}
 				else
@@ -291,7 +291,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int action = obj.Action;
 				if (action != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(action, dest);
 				}
 				else
@@ -300,7 +300,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int type = obj.Type;
 				if (type != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(type, dest);
 				}
 				else
@@ -309,7 +309,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				long value = obj.Value;
 				if (value != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 				}
 				else
@@ -318,7 +318,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int count = obj.Count;
 				if (count != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 				}
 				else
@@ -327,7 +327,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int rate = obj.Rate;
 				if (rate != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
 				}
 				else
@@ -338,7 +338,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int itemsLevel = obj.Items_Level;
 				if (itemsLevel != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(itemsLevel, dest);
 				}
 				else
@@ -347,7 +347,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				int priceCurrency = obj.Price_Currency;
 				if (priceCurrency != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(priceCurrency, dest);
 				}
 				else
@@ -357,7 +357,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				if (priceValue != 0)
 				{
 					// Field 10 as a varint gives the header (10 << 3) | 0 = 0x50.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(priceValue, dest);
 				}
 				else
@@ -368,7 +368,7 @@ private static global::RowDataContainer.Box.DataSegment Read(global::RowDataCont
 				{
 					// Field 11 gives the header (11 << 3) | 0 = 0x58. It is still a single byte
 					// because the value is below 0x80.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteByte(mileageCheck, dest);
 				}
 				else
@@ -571,7 +571,7 @@ private static global::RowDataContainer.ShopBox.DataSegment Read(global::RowData
 				int index = obj.Index;
 				if (index != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(index, dest);
 				}
 				else
@@ -580,7 +580,7 @@ private static global::RowDataContainer.ShopBox.DataSegment Read(global::RowData
 				long itemId = obj.ItemID;
 				if (itemId != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(itemId, dest);
 				}
 				else
@@ -589,7 +589,7 @@ private static global::RowDataContainer.ShopBox.DataSegment Read(global::RowData
 				int boxType = obj.BoxType;
 				if (boxType != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(boxType, dest);
 				}
 				else
@@ -600,7 +600,7 @@ private static global::RowDataContainer.ShopBox.DataSegment Read(global::RowData
 				long boxId = obj.BoxID;
 				if (boxId != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(boxId, dest);
 				}
 				else
@@ -609,7 +609,7 @@ private static global::RowDataContainer.ShopBox.DataSegment Read(global::RowData
 				int boxRate = obj.BoxRate;
 				if (boxRate != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(boxRate, dest);
 				}
 				else
@@ -724,7 +724,7 @@ private static global::RowDataContainer.BoxInBox.DataSegment Read(global::RowDat
 				int parts = obj.Parts;
 				if (parts != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(parts, dest);
 				}
 				else
@@ -755,7 +755,7 @@ private static global::RowDataContainer.BoxInBox.DataSegment Read(global::RowDat
 				int upgradeIndex = obj.UpgradeIndex;
 				if (upgradeIndex != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(upgradeIndex, dest);
 				}
 				else
@@ -868,7 +868,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				long index = obj.Index;
 				if (index != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(index, dest);
 				}
 				else
@@ -877,7 +877,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				int openNeedLevel = obj.OpenNeedLevel;
 				if (openNeedLevel != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(openNeedLevel, dest);
 				}
 				else
@@ -886,7 +886,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				int openNeedGuild = obj.OpenNeedGuild;
 				if (openNeedGuild != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(openNeedGuild, dest);
 				}
 				else
@@ -895,7 +895,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				int openNeedVipGrade = obj.OpenNeedVIPGrade;
 				if (openNeedVipGrade != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(openNeedVipGrade, dest);
 				}
 				else
@@ -904,7 +904,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				int jewelTreeType = obj.JewelTreeType;
 				if (jewelTreeType != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(jewelTreeType, dest);
 				}
 				else
@@ -913,7 +913,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				long shineHarvestRate = obj.ShineHarvestRate;
 				if (shineHarvestRate != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(shineHarvestRate, dest);
 				}
 				else
@@ -924,7 +924,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				int priceCurrency = obj.Price_Curency;
 				if (priceCurrency != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(priceCurrency, dest);
 				}
 				else
@@ -933,7 +933,7 @@ private static global::RowDataContainer.Equipment_Parts.DataSegment Read(global:
 				int priceValue = obj.Price_Value;
 				if (priceValue != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(priceValue, dest);
 				}
 				else
@@ -1093,7 +1093,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				long index = obj.Index;
 				if (index != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(index, dest);
 				}
 				else
@@ -1102,7 +1102,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				int level = obj.Level;
 				if (level != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 				}
 				else
@@ -1111,7 +1111,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				int treeType = obj.TreeType;
 				if (treeType != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(treeType, dest);
 				}
 				else
@@ -1122,7 +1122,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				long shineHarvestRate = obj.ShineHarvestRate;
 				if (shineHarvestRate != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(shineHarvestRate, dest);
 				}
 				else
@@ -1131,7 +1131,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				long normalHarvest = obj.NormalHarvest;
 				if (normalHarvest != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(normalHarvest, dest);
 				}
 				else
@@ -1140,7 +1140,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				long shineHarvest = obj.ShineHarvest;
 				if (shineHarvest != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(shineHarvest, dest);
 				}
 				else
@@ -1151,7 +1151,7 @@ private static global::RowDataContainer.JewelTree.DataSegment Read(global::RowDa
 				long needHarvestValue = obj.NeedHarvestValue;
 				if (needHarvestValue != 0L)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt64(needHarvestValue, dest);
 				}
 				else

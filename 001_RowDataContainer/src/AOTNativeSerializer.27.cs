@@ -539,19 +539,19 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int num = obj.Index;
         if (num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         int category = obj.Category;
         if (category != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(category, dest);
         }
         int start_Type = obj.Start_Type;
         if (start_Type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(start_Type, dest);
         }
         // Field 4 is Start_Type_Value and field 5 is End_Type_Value. Field 6 is Repeat_Type, and
@@ -560,25 +560,25 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int start_Type_Value = obj.Start_Type_Value;
         if (start_Type_Value != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(start_Type_Value, dest);
         }
         int end_Type_Value = obj.End_Type_Value;
         if (end_Type_Value != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(end_Type_Value, dest);
         }
         int repeat_Type = obj.Repeat_Type;
         if (repeat_Type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(repeat_Type, dest);
         }
         int end_Type = obj.End_Type;
         if (end_Type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(end_Type, dest);
         }
         // The dates are written as plain strings without any parsing or checking here. An empty
@@ -602,25 +602,25 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         long goodsID = obj.GoodsID1;
         if (goodsID != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(goodsID, dest);
         }
         long goodsID21 = obj.GoodsID2;
         if (goodsID21 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(goodsID21, dest);
         }
         long goodsID3 = obj.GoodsID3;
         if (goodsID3 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(goodsID3, dest);
         }
         int isMail = obj.IsMail;
         if (isMail != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(isMail, dest);
         }
         string imageFile = obj.ImageFile;
@@ -639,7 +639,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int directionType = obj.DirectionType;
         if (directionType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(directionType, dest);
         }
         string directionValue = obj.DirectionValue;
@@ -658,7 +658,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int close_Type = obj.Close_Type;
         if (close_Type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(close_Type, dest);
         }
     }
@@ -1051,13 +1051,13 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int num = obj.Index;
         if (num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         int fund_ID = obj.Fund_ID;
         if (fund_ID != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(fund_ID, dest);
         }
         // The condition type and value are fields 3 and 4. This method writes each one on its own,
@@ -1065,20 +1065,20 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int condition_Type = obj.Condition_Type;
         if (condition_Type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(condition_Type, dest);
         }
         int condition_Value = obj.Condition_Value;
         if (condition_Value != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(condition_Value, dest);
         }
         // Reward is a 32-bit int. A negative value would take ten bytes as a varint.
         int reward = obj.Reward;
         if (reward != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(reward, dest);
         }
     }
@@ -1210,7 +1210,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int num = obj.Index;
         if (num != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         // A null ImageFile is left out, but an empty one is still written as a zero-length field.
@@ -1231,7 +1231,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
         int num2 = obj.Market;
         if (num2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         // Image_URL is written as is. Nothing here checks its format.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using RowDataContainer = global::BeltaDex.DataBase.RowDataContainer;
 public sealed partial class AOTNativeSerializer : TypeModel
 {
     /// <summary>
@@ -10,36 +9,36 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// its default (0, 0f or null) is not written at all, so Read leaves it at the value the row's
     /// constructor gives it.
     /// </summary>
-    private static void Write(global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment obj, ProtoWriter dest)
+    private static void Write(global::RowDataContainer.Skills_Apply.DataSegment obj, ProtoWriter dest)
     {
         // Only the exact type may pass here. A derived instance would have its extra members
         // silently dropped, because no routine in this method writes them.
-        if (obj.GetType() != typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment))
+        if (obj.GetType() != typeof(global::RowDataContainer.Skills_Apply.DataSegment))
         {
-            ThrowUnexpectedSubtype(typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment), obj.GetType());
+            ThrowUnexpectedSubtype(typeof(global::RowDataContainer.Skills_Apply.DataSegment), obj.GetType());
         }
 
         if (obj.ApplyID != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.ApplyID, dest);
         }
 
         if (obj.Type != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Type, dest);
         }
 
         if (obj.Use_Auto != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Use_Auto, dest);
         }
 
         if (obj.Attribute != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Attribute, dest);
         }
 
@@ -85,13 +84,13 @@ public sealed partial class AOTNativeSerializer : TypeModel
 
         if (obj.Resistable != default(int))
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Resistable, dest);
         }
 
         if (obj.Auto_Skill_Priority != default(int))
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Auto_Skill_Priority, dest);
         }
 
@@ -103,26 +102,26 @@ public sealed partial class AOTNativeSerializer : TypeModel
             for (var i = 0; i < value13.Length; i++)
             {
                 var item_13 = value13[i];
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(item_13, dest);
             }
         }
 
         if (obj.Skills_InstanceEffect != default(long))
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.Skills_InstanceEffect, dest);
         }
 
         if (obj.Skills_InstanceEffect_Value != default(int))
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Skills_InstanceEffect_Value, dest);
         }
 
         if (obj.Skills_Target_Index != default(int))
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Skills_Target_Index, dest);
         }
 
@@ -134,7 +133,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 
         if (obj.Skill_Damage_Count != default(int))
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Skill_Damage_Count, dest);
         }
 
@@ -157,7 +156,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// value is read, so the reader's object tracking points at the same instance that is being
     /// filled.
     /// </summary>
-    private static global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment Read(global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment obj, ProtoReader source)
+    private static global::RowDataContainer.Skills_Apply.DataSegment Read(global::RowDataContainer.Skills_Apply.DataSegment obj, ProtoReader source)
     {
         int fieldNumber;
         // Fields may arrive in any order. If a scalar field appears more than once, the last value
@@ -168,56 +167,56 @@ public sealed partial class AOTNativeSerializer : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value1 = source.ReadInt64();
                     obj.ApplyID = value1;
                     continue;
                 }
                 case 2:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value2 = source.ReadInt32();
                     obj.Type = value2;
                     continue;
                 }
                 case 3:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value3 = source.ReadInt32();
                     obj.Use_Auto = value3;
                     continue;
                 }
                 case 4:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value4 = source.ReadInt32();
                     obj.Attribute = value4;
                     continue;
                 }
                 case 5:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value5 = source.ReadSingle();
                     obj.PreCooltime = value5;
                     continue;
                 }
                 case 6:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value6 = source.ReadSingle();
                     obj.Cooltime = value6;
                     continue;
                 }
                 case 7:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value7 = source.ReadSingle();
                     obj.Cooltime_Global = value7;
                     continue;
                 }
                 case 8:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value8 = source.ReadString();
                     // A string field that is present replaces the existing value. A field that is
                     // absent leaves the existing value untouched.
@@ -226,35 +225,35 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 }
                 case 9:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value9 = source.ReadString();
                     if (value9 != null) obj.ActionDescription = value9;
                     continue;
                 }
                 case 10:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value10 = source.ReadString();
                     if (value10 != null) obj.Combo_Description = value10;
                     continue;
                 }
                 case 11:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value11 = source.ReadInt32();
                     obj.Resistable = value11;
                     continue;
                 }
                 case 12:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value12 = source.ReadInt32();
                     obj.Auto_Skill_Priority = value12;
                     continue;
                 }
                 case 13:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     // A repeated field appends to the array it finds on obj instead of replacing
                     // it. When an existing row is merged into, the BuffIDs already held are kept
                     // in front. For example, an existing {5} plus a stream holding 7 and 9 gives
@@ -270,7 +269,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     if (source.WireType == WireType.String)
                     {
                         var token_13 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             list13.Add(source.ReadInt64());
                         }
@@ -304,49 +303,49 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 }
                 case 14:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value14 = source.ReadInt64();
                     obj.Skills_InstanceEffect = value14;
                     continue;
                 }
                 case 15:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value15 = source.ReadInt32();
                     obj.Skills_InstanceEffect_Value = value15;
                     continue;
                 }
                 case 16:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value16 = source.ReadInt32();
                     obj.Skills_Target_Index = value16;
                     continue;
                 }
                 case 17:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value17 = source.ReadSingle();
                     obj.Skill_Use_Ratio = value17;
                     continue;
                 }
                 case 18:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value18 = source.ReadInt32();
                     obj.Skill_Damage_Count = value18;
                     continue;
                 }
                 case 19:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value19 = source.ReadSingle();
                     obj.Skill_Cancel_Rate = value19;
                     continue;
                 }
                 case 20:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     var value20 = source.ReadSingle();
                     obj.Skill_Ani_Use_Length = value20;
                     continue;
@@ -355,14 +354,14 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 // fields still loads. obj is still created first, so a message that holds only
                 // unknown fields yields an empty row rather than null.
                 default:
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
                     source.SkipField();
                     break;
             }
         }
         // Covers an empty message, where no header is read at all. The caller then always gets a
         // non-null instance.
-        if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Apply.DataSegment(), source);
+        if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Apply.DataSegment(), source);
         return obj;
 
     }
@@ -371,42 +370,42 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// Writes one Skills_Use row as fields 1 to 6. As with the other rows, zero values are omitted
     /// and come back as the constructor's value on read.
     /// </summary>
-    private static void Write(global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment obj, ProtoWriter dest)
+    private static void Write(global::RowDataContainer.Skills_Use.DataSegment obj, ProtoWriter dest)
     {
         // Only the exact type may pass. A subtype's extra members would otherwise be lost without
         // notice.
-        if (obj.GetType() != typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment))
+        if (obj.GetType() != typeof(global::RowDataContainer.Skills_Use.DataSegment))
         {
-            ThrowUnexpectedSubtype(typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment), obj.GetType());
+            ThrowUnexpectedSubtype(typeof(global::RowDataContainer.Skills_Use.DataSegment), obj.GetType());
         }
 
         if (obj.Index != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Index, dest);
         }
 
         if (obj.Level != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Level, dest);
         }
 
         if (obj.Skills_Use_Index != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Skills_Use_Index, dest);
         }
 
         if (obj.Cost_Type != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Cost_Type, dest);
         }
 
         if (obj.Cost_Type2 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Cost_Type2, dest);
         }
 
@@ -423,7 +422,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// Builds or fills a Skills_Use row from the stream. If a field repeats, the last value wins.
     /// Unknown fields are skipped. An empty message still returns a new instance.
     /// </summary>
-    private static global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment Read(global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment obj, ProtoReader source)
+    private static global::RowDataContainer.Skills_Use.DataSegment Read(global::RowDataContainer.Skills_Use.DataSegment obj, ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -432,53 +431,53 @@ public sealed partial class AOTNativeSerializer : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     var value1 = source.ReadInt32();
                     obj.Index = value1;
                     continue;
                 }
                 case 2:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     var value2 = source.ReadInt32();
                     obj.Level = value2;
                     continue;
                 }
                 case 3:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     var value3 = source.ReadInt32();
                     obj.Skills_Use_Index = value3;
                     continue;
                 }
                 case 4:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     var value4 = source.ReadInt32();
                     obj.Cost_Type = value4;
                     continue;
                 }
                 case 5:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     var value5 = source.ReadInt32();
                     obj.Cost_Type2 = value5;
                     continue;
                 }
                 case 6:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     var value6 = source.ReadSingle();
                     obj.Cost_Value = value6;
                     continue;
                 }
                 default:
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
                     source.SkipField();
                     break;
             }
         }
-        if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Use.DataSegment(), source);
+        if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Use.DataSegment(), source);
         return obj;
     }
 
@@ -486,16 +485,16 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// Writes one Skills_Target row. Target_Value is written unpacked, with one field-4 entry for
     /// each element.
     /// </summary>
-    private static void Write(global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment obj, ProtoWriter dest)
+    private static void Write(global::RowDataContainer.Skills_Target.DataSegment obj, ProtoWriter dest)
     {
-        if (obj.GetType() != typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment))
+        if (obj.GetType() != typeof(global::RowDataContainer.Skills_Target.DataSegment))
         {
-            ThrowUnexpectedSubtype(typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment), obj.GetType());
+            ThrowUnexpectedSubtype(typeof(global::RowDataContainer.Skills_Target.DataSegment), obj.GetType());
         }
 
         if (obj.Skills_Target_Index != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Skills_Target_Index, dest);
         }
 
@@ -507,7 +506,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 
         if (obj.Target_Count != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Target_Count, dest);
         }
 
@@ -539,7 +538,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// Builds or fills a Skills_Target row. Field 4 appends to the existing Target_Value. The other
     /// fields overwrite, and unknown fields are skipped.
     /// </summary>
-    private static global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment Read(global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment obj, ProtoReader source)
+    private static global::RowDataContainer.Skills_Target.DataSegment Read(global::RowDataContainer.Skills_Target.DataSegment obj, ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -548,28 +547,28 @@ public sealed partial class AOTNativeSerializer : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
                     var value1 = source.ReadInt32();
                     obj.Skills_Target_Index = value1;
                     continue;
                 }
                 case 2:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
                     var value2 = source.ReadString();
                     if (value2 != null) obj.Target_Type = value2;
                     continue;
                 }
                 case 3:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
                     var value3 = source.ReadInt32();
                     obj.Target_Count = value3;
                     continue;
                 }
                 case 4:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
                     var value4 = obj.Target_Value;
                     string[] newValue4;
                     var list4 = new List<string>();
@@ -597,18 +596,18 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 }
                 case 5:
                 {
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
                     var value5 = source.ReadString();
                     if (value5 != null) obj.Target_Desc = value5;
                     continue;
                 }
                 default:
-                    if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+                    if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
                     source.SkipField();
                     break;
             }
         }
-        if (obj == null) ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_Target.DataSegment(), source);
+        if (obj == null) ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_Target.DataSegment(), source);
         return obj;
     }
 
@@ -617,19 +616,19 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// even where member names match (Level is 3 here, 2 there). Each Read must use the same
     /// numbers as its own Write.
     /// </summary>
-    private static void Write(global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment obj,
+    private static void Write(global::RowDataContainer.Skills_TypeLevel.DataSegment obj,
         ProtoWriter dest)
     {
         // Only the exact type may pass. A subtype's extra members would otherwise be dropped.
-        if (obj.GetType() != typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment))
+        if (obj.GetType() != typeof(global::RowDataContainer.Skills_TypeLevel.DataSegment))
         {
             ThrowUnexpectedSubtype(
-                typeof(global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment), obj.GetType());
+                typeof(global::RowDataContainer.Skills_TypeLevel.DataSegment), obj.GetType());
         }
 
         if (obj.Index != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Index, dest);
         }
 
@@ -637,19 +636,19 @@ public sealed partial class AOTNativeSerializer : TypeModel
         // it read the value as 32 bits, large IDs would be truncated.
         if (obj.ApplyID != default(long))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.ApplyID, dest);
         }
 
         if (obj.Level != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Level, dest);
         }
 
         if (obj.Skills_Use_Index != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.Skills_Use_Index, dest);
         }
 
@@ -685,8 +684,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// Builds or fills a Skills_TypeLevel row. Field 7 appends to any Type_Value already present.
     /// The last occurrence of a scalar field wins, and unknown fields are skipped.
     /// </summary>
-    private static global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment Read(
-        global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment obj, ProtoReader source)
+    private static global::RowDataContainer.Skills_TypeLevel.DataSegment Read(
+        global::RowDataContainer.Skills_TypeLevel.DataSegment obj, ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -697,7 +696,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value1 = source.ReadInt32();
                     obj.Index = value1;
@@ -707,7 +706,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value2 = source.ReadInt64();
                     obj.ApplyID = value2;
@@ -717,7 +716,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value3 = source.ReadInt32();
                     obj.Level = value3;
@@ -727,7 +726,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value4 = source.ReadInt32();
                     obj.Skills_Use_Index = value4;
@@ -737,7 +736,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value5 = source.ReadString();
                     if (value5 != null) obj.Skill_Type = value5;
@@ -747,7 +746,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value6 = source.ReadString();
                     if (value6 != null) obj.Skill_MainValue = value6;
@@ -757,7 +756,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     var value7 = obj.Type_Value;
                     string[] newValue7;
@@ -783,7 +782,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 default:
                     if (obj == null)
                         ProtoReader.NoteObject(
-                            obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+                            obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                             source);
                     source.SkipField();
                     break;
@@ -792,7 +791,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 
         // Covers a message with no fields, so the caller always gets a row and never null.
         if (obj == null)
-            ProtoReader.NoteObject(obj = new global::BeltaDex.DataBase.RowDataContainer.Skills_TypeLevel.DataSegment(),
+            ProtoReader.NoteObject(obj = new global::RowDataContainer.Skills_TypeLevel.DataSegment(),
                 source);
         return obj;
     }

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using RowDataContainer.SpiritAwaken;
-using RowDataContainer.SpiritData;
-using RowDataContainer.SpiritEvolution;
-using RowDataContainer.StoreService;
-using RowDataContainer.Account_Level;
+using static RowDataContainer.SpiritAwaken;
+using static RowDataContainer.SpiritData;
+using static RowDataContainer.SpiritEvolution;
+using static RowDataContainer.StoreService;
+using static RowDataContainer.Account_Level;
 
 public sealed partial class AOTNativeSerializer : TypeModel
 {

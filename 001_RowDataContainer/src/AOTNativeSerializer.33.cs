@@ -15,35 +15,35 @@ public sealed partial class AOTNativeSerializer : TypeModel
     // know, so it throws instead of writing a partial row.
     if (a.GetType() != typeof(global::RowDataContainer.DailyQuest.DataSegment)) ThrowUnexpectedSubtype(typeof(global::RowDataContainer.DailyQuest.DataSegment), a.GetType());
     if (a.Index != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Index, b);
     }
     if (a.Type != default(int)) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Type, b);
     }
     if (a.OpenType != default(int)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.OpenType, b);
     }
     if (a.OpenSubType != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.OpenSubType, b);
     }
     if (a.Condition1 != default(int)) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Condition1, b);
     }
     if (a.Condition2 != default(int)) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Condition2, b);
     }
     if (a.Count != default(int)) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Count, b);
     }
     if (a.DirectionType != default(int)) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.DirectionType, b);
     }
     // The check is against null, not empty, so an empty string still produces a header and a zero
@@ -57,7 +57,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
       ProtoWriter.WriteString(a.DirectionValue2, b);
     }
     if (a.DailyReward != default(int)) {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.DailyReward, b);
     }
     if (a.Icon != null) {
@@ -269,23 +269,23 @@ public sealed partial class AOTNativeSerializer : TypeModel
   private static void Write(RowDataContainer.DailyQuestReward.DataSegment a, ProtoBuf.ProtoWriter b) {
     if (a.GetType() != typeof(global::RowDataContainer.DailyQuestReward.DataSegment)) ThrowUnexpectedSubtype(typeof(global::RowDataContainer.DailyQuestReward.DataSegment), a.GetType());
     if (a.index != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.index, b);
     }
     if (a.DailyReward != default(int)) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.DailyReward, b);
     }
     if (a.Type != default(int)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Type, b);
     }
     if (a.Value != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Value, b);
     }
     if (a.RewardID != default(int)) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.RewardID, b);
     }
     if (a.Description != null) {
@@ -392,27 +392,27 @@ public sealed partial class AOTNativeSerializer : TypeModel
   private static void Write(RowDataContainer.AchievementType.DataSegment a, ProtoBuf.ProtoWriter b) {
     if (a.GetType() != typeof(global::RowDataContainer.AchievementType.DataSegment)) ThrowUnexpectedSubtype(typeof(global::RowDataContainer.AchievementType.DataSegment), a.GetType());
     if (a.ID != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.ID, b);
     }
     if (a.AchivGroup != default(int)) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.AchivGroup, b);
     }
     if (a.Category != default(int)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Category, b);
     }
     if (a.Sorting != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Sorting, b);
     }
     if (a.Kind != default(int)) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Kind, b);
     }
     if (a.Type != default(int)) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.Type, b);
     }
     if (a.Type_Condition1 != null) {
@@ -420,15 +420,15 @@ public sealed partial class AOTNativeSerializer : TypeModel
       ProtoWriter.WriteString(a.Type_Condition1, b);
     }
     if (a.Type_Condition2 != default(long)) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.Type_Condition2, b);
     }
     if (a.Type_Condition3 != default(long)) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.Type_Condition3, b);
     }
     if (a.DirectionType != default(int)) {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.DirectionType, b);
     }
     if (a.DirectionValue != null) {
@@ -447,7 +447,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     // entries.
     if (a.AdvValue != null) {
       for(int i = 0; i < ((global::RowDataContainer.AchievementType.DataSegment)a).AdvValue.Length; i++) {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
         ProtoWriter.WriteInt32(a.AdvValue[i], b);
       }
     }
@@ -626,7 +626,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             // Packed form: one length-delimited block holding varints read until the block ends.
             if (b.WireType == WireType.String) {
               SubItemToken x1 = ProtoReader.StartSubItem(b);
-              while (ProtoReader.HasSubValue(WireType.Varint, b))
+              while (ProtoReader.HasSubValue(WireType.Variant, b))
                 list.Add(b.ReadInt32());
               ProtoReader.EndSubItem(x1, b);
             } else {
@@ -663,43 +663,43 @@ public sealed partial class AOTNativeSerializer : TypeModel
   private static void Write(RowDataContainer.MonsterParameter.DataSegment a, ProtoBuf.ProtoWriter b) {
     if (a.GetType() != typeof(global::RowDataContainer.MonsterParameter.DataSegment)) ThrowUnexpectedSubtype(typeof(global::RowDataContainer.MonsterParameter.DataSegment), a.GetType());
     if (a.Index != default(long)) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.Index, b);
     }
     if (a.MonsterType != default(int)) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.MonsterType, b);
     }
     if (a.MonsterGrade != default(int)) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.MonsterGrade, b);
     }
     if (a.MonsterLevel != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(a.MonsterLevel, b);
     }
     if (a.ATK != default(long)) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.ATK, b);
     }
     if (a.DEF != default(long)) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.DEF, b);
     }
     if (a.HP != default(long)) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.HP, b);
     }
     if (a.MP != default(long)) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.MP, b);
     }
     if (a.AVD != default(long)) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.AVD, b);
     }
     if (a.HIT != default(long)) {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.HIT, b);
     }
     // The test compares against 0.0f, so -0.0f also counts as default and is skipped, while NaN is
@@ -713,7 +713,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
       ProtoWriter.WriteSingle(a.CRIDM_RAT, b);
     }
     if (a.STARTMP != default(long)) {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
       ProtoWriter.WriteInt64(a.STARTMP, b);
     }
   }

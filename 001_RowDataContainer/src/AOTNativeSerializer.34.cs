@@ -226,43 +226,43 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		// zero.
 		if (index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(index, dest);
 		}
 		int slot_Type = obj.Slot_Type;
 		if (slot_Type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(slot_Type, dest);
 		}
 		int slot_ID = obj.Slot_ID;
 		if (slot_ID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(slot_ID, dest);
 		}
 		int open_Level = obj.Open_Level;
 		if (open_Level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(open_Level, dest);
 		}
 		int open_Type = obj.Open_Type;
 		if (open_Type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(open_Type, dest);
 		}
 		int price_Curency = obj.Price_Curency;
 		if (price_Curency != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(price_Curency, dest);
 		}
 		int price_Value = obj.Price_Value;
 		if (price_Value != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(price_Value, dest);
 		}
 	}
@@ -399,13 +399,13 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		int index = obj.Index;
 		if (index != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(index, dest);
 		}
 		int type = obj.Type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(type, dest);
 		}
 		// With no Data array there is nothing left to write. Field 3 is the last field, so
@@ -549,61 +549,61 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		// relies on zero being the default.
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 		}
 		int training_EXP = obj.Training_EXP;
 		if (training_EXP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(training_EXP, dest);
 		}
 		int training_EXP_Period = obj.Training_EXP_Period;
 		if (training_EXP_Period != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(training_EXP_Period, dest);
 		}
 		int training_Ticket_EXP = obj.Training_Ticket_EXP;
 		if (training_Ticket_EXP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(training_Ticket_EXP, dest);
 		}
 		int currency_Type = obj.Currency_Type;
 		if (currency_Type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(currency_Type, dest);
 		}
 		int upgrade_Price = obj.Upgrade_Price;
 		if (upgrade_Price != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(upgrade_Price, dest);
 		}
 		int need_A_Level = obj.Need_A_Level;
 		if (need_A_Level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(need_A_Level, dest);
 		}
 		int outLine_R = obj.OutLine_R;
 		if (outLine_R != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(outLine_R, dest);
 		}
 		int outLine_G = obj.OutLine_G;
 		if (outLine_G != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(outLine_G, dest);
 		}
 		int outLine_B = obj.OutLine_B;
 		if (outLine_B != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(outLine_B, dest);
 		}
 	}

@@ -7,6 +7,324 @@ using RowDataContainer;
 public sealed partial class AOTNativeSerializer : TypeModel
 {
 	/// <summary>
+	/// Writes one membership tier row as fields 1 to 51, the numbering that Read below expects. A
+	/// zero number or a null string is not written.
+	/// </summary>
+	private static void Write(VIP.DataSegment obj, ProtoWriter dest)
+	{
+		Type type = obj.GetType();
+		if (type != typeof(VIP.DataSegment))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(VIP.DataSegment), type);
+		}
+		int index = obj.Index;
+		if (index != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(index, dest);
+		}
+		int grade = obj.Grade;
+		if (grade != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(grade, dest);
+		}
+		string grade_Icon = obj.Grade_Icon;
+		if (grade_Icon != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(grade_Icon, dest);
+		}
+		string event_Grade_Icon = obj.Event_Grade_Icon;
+		if (event_Grade_Icon != null)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			ProtoWriter.WriteString(event_Grade_Icon, dest);
+		}
+		int event_Grade_Color = obj.Event_Grade_Color;
+		if (event_Grade_Color != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(event_Grade_Color, dest);
+		}
+		int view_Grade = obj.View_Grade;
+		if (view_Grade != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(view_Grade, dest);
+		}
+		int warning = obj.Warning;
+		if (warning != 0)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(warning, dest);
+		}
+		int exp = obj.Exp;
+		if (exp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(exp, dest);
+		}
+		int acc_Exp = obj.Acc_Exp;
+		if (acc_Exp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(acc_Exp, dest);
+		}
+		string vIP_Grade_Name = obj.VIP_Grade_Name;
+		if (vIP_Grade_Name != null)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+			ProtoWriter.WriteString(vIP_Grade_Name, dest);
+		}
+		string vIP_Advantage = obj.VIP_Advantage;
+		if (vIP_Advantage != null)
+		{
+			ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+			ProtoWriter.WriteString(vIP_Advantage, dest);
+		}
+		int promptly_Result_Rate = obj.Promptly_Result_Rate;
+		if (promptly_Result_Rate != 0)
+		{
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(promptly_Result_Rate, dest);
+		}
+		int daily_Gold_Count = obj.Daily_Gold_Count;
+		if (daily_Gold_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(daily_Gold_Count, dest);
+		}
+		int daily_Energy_Count = obj.Daily_Energy_Count;
+		if (daily_Energy_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(daily_Energy_Count, dest);
+		}
+		int dia_Random_Box_Time = obj.Dia_Random_Box_Time;
+		if (dia_Random_Box_Time != 0)
+		{
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(dia_Random_Box_Time, dest);
+		}
+		int training_Slot_Buy = obj.Training_Slot_Buy;
+		if (training_Slot_Buy != 0)
+		{
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(training_Slot_Buy, dest);
+		}
+		int training_Count = obj.Training_Count;
+		if (training_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(training_Count, dest);
+		}
+		int training_Ticket_Count = obj.Training_Ticket_Count;
+		if (training_Ticket_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(training_Ticket_Count, dest);
+		}
+		int tOH_Re_Enter = obj.TOH_Re_Enter;
+		if (tOH_Re_Enter != 0)
+		{
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(tOH_Re_Enter, dest);
+		}
+		int ancient_ReEnter = obj.Ancient_ReEnter;
+		if (ancient_ReEnter != 0)
+		{
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(ancient_ReEnter, dest);
+		}
+		int skill_point_Max = obj.Skill_point_Max;
+		if (skill_point_Max != 0)
+		{
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(skill_point_Max, dest);
+		}
+		int skill_point_Buy = obj.Skill_point_Buy;
+		if (skill_point_Buy != 0)
+		{
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(skill_point_Buy, dest);
+		}
+		int normal_Shop_Renew = obj.Normal_Shop_Renew;
+		if (normal_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(normal_Shop_Renew, dest);
+		}
+		int heart_Shop_Renew = obj.Heart_Shop_Renew;
+		if (heart_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(heart_Shop_Renew, dest);
+		}
+		int guild_Shop_Renew = obj.Guild_Shop_Renew;
+		if (guild_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(guild_Shop_Renew, dest);
+		}
+		int pvP_Shop_Renew = obj.PvP_Shop_Renew;
+		if (pvP_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(pvP_Shop_Renew, dest);
+		}
+		int teamPvP_Shop_Renew = obj.TeamPvP_Shop_Renew;
+		if (teamPvP_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(teamPvP_Shop_Renew, dest);
+		}
+		int secret_Shop_Renew = obj.Secret_Shop_Renew;
+		if (secret_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(secret_Shop_Renew, dest);
+		}
+		int dark_Shop_Renew = obj.Dark_Shop_Renew;
+		if (dark_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(dark_Shop_Renew, dest);
+		}
+		int secret_Shop_View = obj.Secret_Shop_View;
+		if (secret_Shop_View != 0)
+		{
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(secret_Shop_View, dest);
+		}
+		int dark_Shop_View = obj.Dark_Shop_View;
+		if (dark_Shop_View != 0)
+		{
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(dark_Shop_View, dest);
+		}
+		int vIP_RandomBox_View = obj.VIP_RandomBox_View;
+		if (vIP_RandomBox_View != 0)
+		{
+			ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(vIP_RandomBox_View, dest);
+		}
+		int vIP_RandomBox_Buy = obj.VIP_RandomBox_Buy;
+		if (vIP_RandomBox_Buy != 0)
+		{
+			ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(vIP_RandomBox_Buy, dest);
+		}
+		int skip_Ticket_Buy = obj.Skip_Ticket_Buy;
+		if (skip_Ticket_Buy != 0)
+		{
+			ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(skip_Ticket_Buy, dest);
+		}
+		int skip_Ticket_Use = obj.Skip_Ticket_Use;
+		if (skip_Ticket_Use != 0)
+		{
+			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(skip_Ticket_Use, dest);
+		}
+		int multiple_Gold_Buy = obj.Multiple_Gold_Buy;
+		if (multiple_Gold_Buy != 0)
+		{
+			ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(multiple_Gold_Buy, dest);
+		}
+		int immortal_ReEnter = obj.Immortal_ReEnter;
+		if (immortal_ReEnter != 0)
+		{
+			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(immortal_ReEnter, dest);
+		}
+		int add_Flat_Things = obj.Add_Flat_Things;
+		if (add_Flat_Things != 0)
+		{
+			ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(add_Flat_Things, dest);
+		}
+		int add_Flat_Things2 = obj.Add_Flat_Things2;
+		if (add_Flat_Things2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(add_Flat_Things2, dest);
+		}
+		int auto_Battle = obj.Auto_Battle;
+		if (auto_Battle != 0)
+		{
+			ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(auto_Battle, dest);
+		}
+		int jewel_Inven_Expand = obj.Jewel_Inven_Expand;
+		if (jewel_Inven_Expand != 0)
+		{
+			ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(jewel_Inven_Expand, dest);
+		}
+		int soul_Box_Free = obj.Soul_Box_Free;
+		if (soul_Box_Free != 0)
+		{
+			ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(soul_Box_Free, dest);
+		}
+		int spirit_Inven_Expand = obj.Spirit_Inven_Expand;
+		if (spirit_Inven_Expand != 0)
+		{
+			ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(spirit_Inven_Expand, dest);
+		}
+		int spirit_Sanctum_Reset = obj.Spirit_Sanctum_Reset;
+		if (spirit_Sanctum_Reset != 0)
+		{
+			ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(spirit_Sanctum_Reset, dest);
+		}
+		int gold_Random_Box = obj.Gold_Random_Box;
+		if (gold_Random_Box != 0)
+		{
+			ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(gold_Random_Box, dest);
+		}
+		int guild_Buff_Count = obj.Guild_Buff_Count;
+		if (guild_Buff_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(guild_Buff_Count, dest);
+		}
+		int guild_Point_Rate = obj.Guild_Point_Rate;
+		if (guild_Point_Rate != 0)
+		{
+			ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(guild_Point_Rate, dest);
+		}
+		int immortal_Count = obj.Immortal_Count;
+		if (immortal_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(immortal_Count, dest);
+		}
+		int teamPvP_Reenter_Count = obj.TeamPvP_Reenter_Count;
+		if (teamPvP_Reenter_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(teamPvP_Reenter_Count, dest);
+		}
+		int spirit_Shop_Renew = obj.Spirit_Shop_Renew;
+		if (spirit_Shop_Renew != 0)
+		{
+			ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(spirit_Shop_Renew, dest);
+		}
+		int spirit_Sanctum_Fast_Clear = obj.Spirit_Sanctum_Fast_Clear;
+		if (spirit_Sanctum_Fast_Clear != 0)
+		{
+			ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(spirit_Sanctum_Fast_Clear, dest);
+		}
+	}
+	/// <summary>
 	/// Reads one membership tier row from a protobuf stream. When obj is null a new row is created;
 	/// otherwise fields are overlaid onto the given instance, so fields absent from the stream keep
 	/// whatever value obj already held.

@@ -116,7 +116,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			{
 				// Field numbers 1 to 51 are the wire contract. Changing or reusing one makes
 				// previously written data load into the wrong member.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -136,7 +136,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Start_Grade;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -144,7 +144,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Final_Grade;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -152,7 +152,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.CharacterCategory;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -160,7 +160,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.EncSort;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -168,7 +168,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.EncAble;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -176,7 +176,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.ObtainNotice;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -184,7 +184,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Open;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -192,7 +192,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Default_Char;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -272,7 +272,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.TypeID;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -280,7 +280,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Attribute;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -288,7 +288,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Position;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -296,7 +296,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Target_Priority;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -304,7 +304,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Hero;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -322,7 +322,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.ATK_C;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -330,7 +330,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.DEF_C;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -338,7 +338,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.HP_C;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -346,7 +346,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.MP_C;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -354,7 +354,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.HIT_C;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -362,7 +362,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.AVD_C;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -370,7 +370,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.MonsterType;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -378,7 +378,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.EXPGroup;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -474,7 +474,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.IsView;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -492,7 +492,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 				for (int i = 0; i < tmpInit.Length; i++)
 				{
 					int val = tmpInit[i];
-					ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -501,7 +501,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Evolution_Stat_Bonus_Type;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -517,7 +517,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.Transable;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -525,7 +525,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.NeedTransCount;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}
@@ -533,7 +533,7 @@ public sealed partial class AOTNativeSerializer : ProtoBuf.Meta.TypeModel
 			int tmpInit = value.TransValue;
 			if (tmpInit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmpInit, dest);
 			}
 		}

@@ -110,7 +110,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             int x1 = obj.Evolution_Grade;
             if (x1 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
             }
         }
@@ -118,7 +118,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             int x2 = obj.SoulStone_Exchange;
             if (x2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
             }
         }
@@ -126,7 +126,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             int x3 = obj.NeedGold;
             if (x3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x3, dest);
             }
         }
@@ -154,7 +154,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             int x6 = obj.GetSoulStone;
             if (x6 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x6, dest);
             }
         }
@@ -162,7 +162,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             int x7 = obj.EvolSoulStone;
             if (x7 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x7, dest);
             }
         }
@@ -384,7 +384,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
     {
         {
             int x1 = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
         }
         {
@@ -393,7 +393,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             {
                 foreach(var i in x2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     // A negative int takes 10 bytes as a varint, because it is sign-extended to 64
                     // bits.
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
@@ -428,7 +428,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue keeps reading varints until the packed block's length is
                         // used up.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                              var x2 = source.ReadInt32();
                             tmp.Add(x2);
@@ -485,7 +485,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             {
                 foreach(var i in x2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -518,7 +518,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
                     if(source.WireType==global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                              var x2 = source.ReadInt32();
                             tmp.Add(x2);
@@ -558,7 +558,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
     {
         {
             long x1 = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(x1, dest);
         }
         {
@@ -567,7 +567,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
             {
                 foreach(var i in x2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -597,7 +597,7 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
                     if(source.WireType==global::ProtoBuf.WireType.String)
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                              var x2 = source.ReadInt32();
                             tmp.Add(x2);
@@ -637,12 +637,12 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
     {
         {
             int x1 = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
         }
         {
             int x2 = obj.Value;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
         }
     }
@@ -731,12 +731,12 @@ public sealed partial class AOTNativeSerializer : global::ProtoBuf.Meta.TypeMode
     {
         {
             long x1 = obj.Key;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(x1, dest);
         }
         {
             int x2 = obj.Value;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
         }
     }

@@ -10,7 +10,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// data. The result is the object that was read, which may be a new instance rather than value
     /// itself.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each key maps to exactly one type, so the numbering here must stay in step with the key
         // assignment used when writing and when resolving types. Renumbering, inserting or

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using ASMetaLibrary;
 using System.Security.Cryptography;
 using System.Net.Sockets;
 using ProtoBuf;

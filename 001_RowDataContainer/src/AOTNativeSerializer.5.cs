@@ -94,6 +94,33 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
+    /// Writes a ParameterLimit as one field-1 entry per registry key. A null or empty registry
+    /// writes nothing.
+    /// </summary>
+    private static void Write(RowDataContainer.ParameterLimit a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(RowDataContainer.ParameterLimit))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(RowDataContainer.ParameterLimit), a.GetType());
+        }
+        if (a.dicParameterLimitByParameter_NameRegistry == null)
+        {
+            return;
+        }
+        using (Dictionary<string, List<int>>.Enumerator enumerator = a.dicParameterLimitByParameter_NameRegistry.GetEnumerator())
+        {
+            while (enumerator.MoveNext())
+            {
+                KeyValuePair<string, List<int>> current = enumerator.Current;
+                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(null, b);
+                Write(current, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+    }
+
+    /// <summary>
     /// Writes a Tip as a sequence of field-1 entries, one per registry key.
     /// </summary>
     private static void Write(RowDataContainer.Tip a, ProtoWriter b)

@@ -9,11 +9,11 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Writes Guild_Buff as field 1 repeated, one sub-item per key/list pair of its registry.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Guild_Buff value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Guild_Buff value, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is written. A subclass would lose its own members in this layout, so
         // it goes to ThrowUnexpectedSubtype instead.
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Guild_Buff))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Guild_Buff),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Guild_Buff))ThrowUnexpectedSubtype(typeof(RowDataContainer.Guild_Buff),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV1 = value.dicGuildBuffByGuildLevelRegistry;
             // A null dictionary and an empty one both emit no bytes. On reading, the member keeps
@@ -38,7 +38,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Rebuilds Guild_Buff from field 1. A non-null value passed in is filled rather than replaced.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Guild_Buff Read(DMetadataLibrary.RowDataContainer.Guild_Buff value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Guild_Buff Read(RowDataContainer.Guild_Buff value, ProtoBuf.ProtoReader source)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
@@ -50,7 +50,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
                 case 1:
                     // The instance is created on the first field and registered with NoteObject
                     // before any member is read into it.
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Guild_Buff();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Guild_Buff();ProtoReader.NoteObject(value,source);}
                     var OptionH1 = value.dicGuildBuffByGuildLevelRegistry;
                     // An existing dictionary is filled in place, so reading into a populated
                     // object merges entries rather than replacing them.
@@ -84,21 +84,21 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     break;
                 // Unknown field numbers are skipped, so data carrying extra fields still loads.
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Guild_Buff();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Guild_Buff();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
         // With no fields at all an empty instance is still created, so this never returns null.
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Guild_Buff();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Guild_Buff();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes GDungeon_JustReward as field 1 repeated, one sub-item per key/list pair.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.GDungeon_JustReward value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.GDungeon_JustReward value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.GDungeon_JustReward))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.GDungeon_JustReward),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.GDungeon_JustReward))ThrowUnexpectedSubtype(typeof(RowDataContainer.GDungeon_JustReward),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV5 = value.dicGDungeon_JustRewardByStageIDRegistry;
             if(null!=OptionV5)
@@ -117,7 +117,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Reads field 1 into the registry. Duplicate keys throw, as in Guild_Buff.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.GDungeon_JustReward Read(DMetadataLibrary.RowDataContainer.GDungeon_JustReward value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.GDungeon_JustReward Read(RowDataContainer.GDungeon_JustReward value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -125,7 +125,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 case 1:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.GDungeon_JustReward();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.GDungeon_JustReward();ProtoReader.NoteObject(value,source);}
                     var OptionH2 = value.dicGDungeon_JustRewardByStageIDRegistry;
                     var dict = OptionH2!=null ? OptionH2 : new System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>>();
                     var FieldNumberLine2=source.FieldNumber;
@@ -145,20 +145,20 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     }
                     break;
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.GDungeon_JustReward();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.GDungeon_JustReward();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.GDungeon_JustReward();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.GDungeon_JustReward();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes Intro as field 1 repeated, one sub-item per key/list pair.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Intro value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Intro value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Intro))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Intro),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Intro))ThrowUnexpectedSubtype(typeof(RowDataContainer.Intro),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV7 = value.dicIntroByIndexRegistry;
             if(null!=OptionV7)
@@ -177,7 +177,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Reads field 1 into the index registry, merging into an existing dictionary if present.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Intro Read(DMetadataLibrary.RowDataContainer.Intro value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Intro Read(RowDataContainer.Intro value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -185,7 +185,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 case 1:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Intro();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Intro();ProtoReader.NoteObject(value,source);}
                     var OptionH3 = value.dicIntroByIndexRegistry;
                     var dict = OptionH3!=null ? OptionH3 : new System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>>();
                     var FieldNumberLine3=source.FieldNumber;
@@ -205,20 +205,20 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     }
                     break;
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Intro();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Intro();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Intro();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Intro();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes Tutorial_Intro_ChaData as field 1 repeated, one sub-item per key/list pair.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Tutorial_Intro_ChaData value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Tutorial_Intro_ChaData))ThrowUnexpectedSubtype(typeof(RowDataContainer.Tutorial_Intro_ChaData),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV9 = value.dicTutorialIntroChaDataByEvolution_Group_IndexRegistry;
             if(null!=OptionV9)
@@ -237,7 +237,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Reads field 1 into the registry. Other fields are skipped.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData Read(DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Tutorial_Intro_ChaData Read(RowDataContainer.Tutorial_Intro_ChaData value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -245,7 +245,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 case 1:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Tutorial_Intro_ChaData();ProtoReader.NoteObject(value,source);}
                     var OptionH4 = value.dicTutorialIntroChaDataByEvolution_Group_IndexRegistry;
                     var dict = OptionH4!=null ? OptionH4 : new System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>>();
                     var FieldNumberLine4=source.FieldNumber;
@@ -265,23 +265,23 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     }
                     break;
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Tutorial_Intro_ChaData();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Tutorial_Intro_ChaData();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Tutorial_Intro_ChaData();ProtoReader.NoteObject(value,source);}
         return value;
     }
-    private static void Write(DMetadataLibrary.RowDataContainer.Introtex value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Introtex value, ProtoBuf.ProtoWriter dest)
     {
         // Introtex has no serialized members. Writing emits nothing after the type check.
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Introtex))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Introtex),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Introtex))ThrowUnexpectedSubtype(typeof(RowDataContainer.Introtex),value.GetType());
     }
     /// <summary>
     /// Every field is skipped, so the result is a default instance or the one passed in.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Introtex Read(DMetadataLibrary.RowDataContainer.Introtex value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Introtex Read(RowDataContainer.Introtex value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -289,20 +289,20 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Introtex();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Introtex();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Introtex();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Introtex();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes Equipment_Grade as field 1 repeated, one sub-item per key/list pair.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Equipment_Grade value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Equipment_Grade value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Equipment_Grade))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Equipment_Grade),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Equipment_Grade))ThrowUnexpectedSubtype(typeof(RowDataContainer.Equipment_Grade),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV11 = value.dicEquipmentGradeByPartsRegistry;
             if(null!=OptionV11)
@@ -321,7 +321,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Reads field 1 into the parts registry, merging into an existing dictionary if present.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Equipment_Grade Read(DMetadataLibrary.RowDataContainer.Equipment_Grade value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Equipment_Grade Read(RowDataContainer.Equipment_Grade value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -329,7 +329,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 case 1:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Equipment_Grade();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Equipment_Grade();ProtoReader.NoteObject(value,source);}
                     var OptionH5 = value.dicEquipmentGradeByPartsRegistry;
                     var dict = OptionH5!=null ? OptionH5 : new System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>>();
                     var FieldNumberLine5=source.FieldNumber;
@@ -349,20 +349,20 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     }
                     break;
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Equipment_Grade();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Equipment_Grade();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Equipment_Grade();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Equipment_Grade();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes Equipment_Status as field 1 repeated, one sub-item per key/list pair.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Equipment_Status value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Equipment_Status value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Equipment_Status))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Equipment_Status),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Equipment_Status))ThrowUnexpectedSubtype(typeof(RowDataContainer.Equipment_Status),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV13 = value.dicEquipmentStatusByPartsRegistry;
             if(null!=OptionV13)
@@ -381,7 +381,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Reads field 1 into the parts registry. A key seen twice throws.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Equipment_Status Read(DMetadataLibrary.RowDataContainer.Equipment_Status value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Equipment_Status Read(RowDataContainer.Equipment_Status value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -389,7 +389,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 case 1:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Equipment_Status();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Equipment_Status();ProtoReader.NoteObject(value,source);}
                     var OptionH6 = value.dicEquipmentStatusByPartsRegistry;
                     var dict = OptionH6!=null ? OptionH6 : new System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>>();
                     var FieldNumberLine6=source.FieldNumber;
@@ -409,20 +409,20 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     }
                     break;
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Equipment_Status();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Equipment_Status();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Equipment_Status();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Equipment_Status();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes Materials_Improvement as field 1 repeated, keyed by long.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Materials_Improvement value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Materials_Improvement value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Materials_Improvement))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Materials_Improvement),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Materials_Improvement))ThrowUnexpectedSubtype(typeof(RowDataContainer.Materials_Improvement),value.GetType());
         {
             // Keys are long here, so each pair goes through the KeyValuePair<long, List<int>>
             // overload.
@@ -443,7 +443,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// <summary>
     /// Reads field 1 into the long-keyed registry, merging into an existing dictionary if present.
     /// </summary>
-    private static DMetadataLibrary.RowDataContainer.Materials_Improvement Read(DMetadataLibrary.RowDataContainer.Materials_Improvement value, ProtoBuf.ProtoReader source)
+    private static RowDataContainer.Materials_Improvement Read(RowDataContainer.Materials_Improvement value, ProtoBuf.ProtoReader source)
     {
         int num;
         while((num=source.ReadFieldHeader())>0)
@@ -451,7 +451,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
             switch(num)
             {
                 case 1:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Materials_Improvement();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Materials_Improvement();ProtoReader.NoteObject(value,source);}
                     var OptionH7 = value.dicMaterialsImprovementByItemIDRegistry;
                     // The new dictionary must use long keys to match the pair overload read below.
                     var dict = OptionH7!=null ? OptionH7 : new System.Collections.Generic.Dictionary<long,System.Collections.Generic.List<int>>();
@@ -472,21 +472,21 @@ public sealed partial class AOTNativeSerializer : TypeModel
                     }
                     break;
                 default:
-                    if(value==null){value=new DMetadataLibrary.RowDataContainer.Materials_Improvement();ProtoReader.NoteObject(value,source);}
+                    if(value==null){value=new RowDataContainer.Materials_Improvement();ProtoReader.NoteObject(value,source);}
                     source.SkipField();
                     break;
             }
         }
-        if(value==null){value=new DMetadataLibrary.RowDataContainer.Materials_Improvement();ProtoReader.NoteObject(value,source);}
+        if(value==null){value=new RowDataContainer.Materials_Improvement();ProtoReader.NoteObject(value,source);}
         return value;
     }
     /// <summary>
     /// Writes two registries: the parts registry as field 1, then the attribute registry as field
     /// 2. Either is left out when null or empty.
     /// </summary>
-    private static void Write(DMetadataLibrary.RowDataContainer.Equipment_Improvement value, ProtoBuf.ProtoWriter dest)
+    private static void Write(RowDataContainer.Equipment_Improvement value, ProtoBuf.ProtoWriter dest)
     {
-        if(value.GetType()!=typeof(DMetadataLibrary.RowDataContainer.Equipment_Improvement))ThrowUnexpectedSubtype(typeof(DMetadataLibrary.RowDataContainer.Equipment_Improvement),value.GetType());
+        if(value.GetType()!=typeof(RowDataContainer.Equipment_Improvement))ThrowUnexpectedSubtype(typeof(RowDataContainer.Equipment_Improvement),value.GetType());
         {
             System.Collections.Generic.Dictionary<int,System.Collections.Generic.List<int>> OptionV17 = value.dicEquipmentImprovementByPartsRegistry;
             if(null!=OptionV17)

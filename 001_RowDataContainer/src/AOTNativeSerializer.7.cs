@@ -861,4 +861,68 @@ public sealed partial class AOTNativeSerializer : TypeModel
         }
         
     }
+    /// <summary>
+    /// This reads a JewelTree, where field 1 fills the long-keyed index registry.
+    /// </summary>
+    private static RowDataContainer.JewelTree Read(RowDataContainer.JewelTree a, ProtoReader b)
+    {
+        int field;
+        while((field = b.ReadFieldHeader()) > 0)
+        {
+            switch(field)
+            {
+               case 1:
+               {
+                  if(a == null)
+                  {
+                     a = new RowDataContainer.JewelTree();
+                     ProtoReader.NoteObject(a, b);
+                  }
+                  Dictionary<long, List<int>> oldVal6 = a.dicJewelTreeByIndexRegistry;
+                  Dictionary<long, List<int>> newVal6 = oldVal6;
+                  if (oldVal6 == null)
+                  {
+                     oldVal6 = new Dictionary<long, List<int>>();
+                  }
+                  var tmp55 = b.FieldNumber;
+                  do
+                  {
+                     Dictionary<long, List<int>> localDictionary122 = oldVal6;
+                     KeyValuePair<long,List<int>> localKeyValuePair117 = new KeyValuePair<long, List<int>>();
+                     KeyValuePair<long, List<int>> keyValuePair10 = localKeyValuePair117;
+                     SubItemToken token445 = ProtoReader.StartSubItem(b);
+                     KeyValuePair<long, List<int>> tmp56 = Read(keyValuePair10, b);
+                     ProtoReader.EndSubItem(token445, b);
+                     ((ICollection<KeyValuePair<long, List<int>>>)localDictionary122).Add(tmp56);
+                  }
+                  while (b.TryReadFieldHeader(tmp55));
+                  newVal6 = (oldVal6 == newVal6 ? null : oldVal6);
+                  if(newVal6 != null)
+                  {
+                     a.dicJewelTreeByIndexRegistry = newVal6;
+                  }
+                  
+                  break;
+               }
+               default:
+               {
+                  if(a == null)
+                  {
+                     a = new RowDataContainer.JewelTree();
+                     ProtoReader.NoteObject(a, b);
+                  }
+                  b.SkipField();
+                  
+               break;
+               }
+            }
+        	
+        }	
+        if(a == null)
+        {
+           a = new RowDataContainer.JewelTree();
+           ProtoReader.NoteObject(a, b);
+        }
+        return a;
+    }
 }

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using RowDataContainer = global::ASMiniGame.RowDataContainer;
 
 public sealed partial class AOTNativeSerializer : TypeModel {
 
@@ -14,7 +13,7 @@ public sealed partial class AOTNativeSerializer : TypeModel {
 /// null argument a new instance is created on the first field or at the end; otherwise the given
 /// instance is filled in place. The result is never null.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.Fund Read(global::ASMiniGame.RowDataContainer.Fund a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.Fund Read(global::RowDataContainer.Fund a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			// ReadFieldHeader returns 0 at the end of the current message or stream, which ends
@@ -24,10 +23,10 @@ private static global::ASMiniGame.RowDataContainer.Fund Read(global::ASMiniGame.
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.Fund da;
+							global::RowDataContainer.Fund da;
 							// The new instance is registered with the reader as soon as it exists,
 							// before any field is read into it.
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Fund()), b);
+							ProtoReader.NoteObject((da = new global::RowDataContainer.Fund()), b);
 							a = da;
 						}
 						
@@ -70,8 +69,8 @@ private static global::ASMiniGame.RowDataContainer.Fund Read(global::ASMiniGame.
 				// Unknown field numbers are skipped, not rejected, so data with extra fields still
 				// loads. The instance is still created before skipping.
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.Fund da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Fund()), b);
+					global::RowDataContainer.Fund da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.Fund()), b);
 					a = da;
 				}
 				b.SkipField();
@@ -79,8 +78,8 @@ private static global::ASMiniGame.RowDataContainer.Fund Read(global::ASMiniGame.
 			// An empty message still yields a fresh instance, so an index with no entries reads
 			// back as a non-null object.
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.Fund da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Fund()), b);
+				global::RowDataContainer.Fund da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.Fund()), b);
 				a = da;
 			}
 			return a;
@@ -90,7 +89,7 @@ private static global::ASMiniGame.RowDataContainer.Fund Read(global::ASMiniGame.
 /// Writes each entry of the string-keyed index as its own field 1 sub-message holding one key/value
 /// pair. This is the layout the matching Read consumes with its do/while run.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.InductionPayment_IMAGE_URL a, ProtoBuf.ProtoWriter b) {
 	
 		// Only the exact type is accepted, because this writer encodes just the fields of that
 		// type. A subclass is rejected through ThrowUnexpectedSubtype.
@@ -125,7 +124,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.InductionPayment_I
 /// Same pattern as the Fund reader, for the string-keyed index; field 1 entries are merged and
 /// duplicate keys throw.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL Read(global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.InductionPayment_IMAGE_URL Read(global::RowDataContainer.InductionPayment_IMAGE_URL a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -133,8 +132,8 @@ private static global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL Re
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL()), b);
+							global::RowDataContainer.InductionPayment_IMAGE_URL da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.InductionPayment_IMAGE_URL()), b);
 							a = da;
 						}
 						
@@ -161,15 +160,15 @@ private static global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL Re
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL()), b);
+					global::RowDataContainer.InductionPayment_IMAGE_URL da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.InductionPayment_IMAGE_URL()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL()), b);
+				global::RowDataContainer.InductionPayment_IMAGE_URL da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.InductionPayment_IMAGE_URL()), b);
 				a = da;
 			}
 			return a;
@@ -179,7 +178,7 @@ private static global::ASMiniGame.RowDataContainer.InductionPayment_IMAGE_URL Re
 /// Same layout as the string-keyed writer above, with int keys; the pair writer is chosen by key
 /// type.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.WeeklyCharacter a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.WeeklyCharacter a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.WeeklyCharacter)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.WeeklyCharacter), a.GetType());
@@ -204,7 +203,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.WeeklyCharacter a,
 /// <summary>
 /// Same pattern as the Fund reader, for the int-keyed index.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.WeeklyCharacter Read(global::ASMiniGame.RowDataContainer.WeeklyCharacter a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.WeeklyCharacter Read(global::RowDataContainer.WeeklyCharacter a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -212,8 +211,8 @@ private static global::ASMiniGame.RowDataContainer.WeeklyCharacter Read(global::
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.WeeklyCharacter da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.WeeklyCharacter()), b);
+							global::RowDataContainer.WeeklyCharacter da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.WeeklyCharacter()), b);
 							a = da;
 						}
 						
@@ -238,15 +237,15 @@ private static global::ASMiniGame.RowDataContainer.WeeklyCharacter Read(global::
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.WeeklyCharacter da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.WeeklyCharacter()), b);
+					global::RowDataContainer.WeeklyCharacter da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.WeeklyCharacter()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.WeeklyCharacter da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.WeeklyCharacter()), b);
+				global::RowDataContainer.WeeklyCharacter da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.WeeklyCharacter()), b);
 				a = da;
 			}
 			return a;
@@ -255,7 +254,7 @@ private static global::ASMiniGame.RowDataContainer.WeeklyCharacter Read(global::
 /// <summary>
 /// Same layout as the writers above, with int keys.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.FastSaleShop a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.FastSaleShop a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.FastSaleShop)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.FastSaleShop), a.GetType());
@@ -280,7 +279,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.FastSaleShop a, Pr
 /// <summary>
 /// Same pattern as the Fund reader, for the int-keyed index.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.FastSaleShop Read(global::ASMiniGame.RowDataContainer.FastSaleShop a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.FastSaleShop Read(global::RowDataContainer.FastSaleShop a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -288,8 +287,8 @@ private static global::ASMiniGame.RowDataContainer.FastSaleShop Read(global::ASM
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.FastSaleShop da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.FastSaleShop()), b);
+							global::RowDataContainer.FastSaleShop da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.FastSaleShop()), b);
 							a = da;
 						}
 						
@@ -314,15 +313,15 @@ private static global::ASMiniGame.RowDataContainer.FastSaleShop Read(global::ASM
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.FastSaleShop da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.FastSaleShop()), b);
+					global::RowDataContainer.FastSaleShop da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.FastSaleShop()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.FastSaleShop da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.FastSaleShop()), b);
+				global::RowDataContainer.FastSaleShop da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.FastSaleShop()), b);
 				a = da;
 			}
 			return a;
@@ -331,7 +330,7 @@ private static global::ASMiniGame.RowDataContainer.FastSaleShop Read(global::ASM
 /// <summary>
 /// Same layout as the writers above, with int keys.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.Account_Limit a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.Account_Limit a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.Account_Limit)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.Account_Limit), a.GetType());
@@ -356,7 +355,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.Account_Limit a, P
 /// <summary>
 /// Same pattern as the Fund reader, for the int-keyed index.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.Account_Limit Read(global::ASMiniGame.RowDataContainer.Account_Limit a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.Account_Limit Read(global::RowDataContainer.Account_Limit a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -364,8 +363,8 @@ private static global::ASMiniGame.RowDataContainer.Account_Limit Read(global::AS
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.Account_Limit da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Account_Limit()), b);
+							global::RowDataContainer.Account_Limit da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.Account_Limit()), b);
 							a = da;
 						}
 						
@@ -390,15 +389,15 @@ private static global::ASMiniGame.RowDataContainer.Account_Limit Read(global::AS
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.Account_Limit da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Account_Limit()), b);
+					global::RowDataContainer.Account_Limit da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.Account_Limit()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.Account_Limit da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Account_Limit()), b);
+				global::RowDataContainer.Account_Limit da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.Account_Limit()), b);
 				a = da;
 			}
 			return a;
@@ -408,7 +407,7 @@ private static global::ASMiniGame.RowDataContainer.Account_Limit Read(global::AS
 /// Promotion has no serialized fields here, so after the type check nothing is written and its
 /// message is empty.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.Promotion a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.Promotion a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.Promotion)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.Promotion), a.GetType());
@@ -419,20 +418,20 @@ private static void Write(global::ASMiniGame.RowDataContainer.Promotion a, Proto
 /// Every field of a Promotion is skipped. The result is the passed instance or a new one, with
 /// nothing read into it.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.Promotion Read(global::ASMiniGame.RowDataContainer.Promotion a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.Promotion Read(global::RowDataContainer.Promotion a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.Promotion da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Promotion()), b);
+					global::RowDataContainer.Promotion da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.Promotion()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.Promotion da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Promotion()), b);
+				global::RowDataContainer.Promotion da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.Promotion()), b);
 				a = da;
 			}
 			return a;
@@ -442,7 +441,7 @@ private static global::ASMiniGame.RowDataContainer.Promotion Read(global::ASMini
 /// Keys are long here. The pair overload is picked by key type, so a changed key type must change
 /// both the writer and the reader to keep the bytes compatible.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.Skills a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.Skills a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.Skills)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.Skills), a.GetType());
@@ -468,7 +467,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.Skills a, ProtoBuf
 /// Same pattern as the Fund reader, with long keys; it must stay paired with the long-keyed writer
 /// above.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.Skills Read(global::ASMiniGame.RowDataContainer.Skills a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.Skills Read(global::RowDataContainer.Skills a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -476,8 +475,8 @@ private static global::ASMiniGame.RowDataContainer.Skills Read(global::ASMiniGam
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.Skills da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills()), b);
+							global::RowDataContainer.Skills da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.Skills()), b);
 							a = da;
 						}
 						
@@ -502,15 +501,15 @@ private static global::ASMiniGame.RowDataContainer.Skills Read(global::ASMiniGam
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.Skills da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills()), b);
+					global::RowDataContainer.Skills da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.Skills()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.Skills da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills()), b);
+				global::RowDataContainer.Skills da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.Skills()), b);
 				a = da;
 			}
 			return a;
@@ -519,7 +518,7 @@ private static global::ASMiniGame.RowDataContainer.Skills Read(global::ASMiniGam
 /// <summary>
 /// Same layout as the Skills writer, with long keys.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.Skills_Apply a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.Skills_Apply a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.Skills_Apply)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.Skills_Apply), a.GetType());
@@ -544,7 +543,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.Skills_Apply a, Pr
 /// <summary>
 /// Same pattern as the Fund reader, with long keys.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.Skills_Apply Read(global::ASMiniGame.RowDataContainer.Skills_Apply a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.Skills_Apply Read(global::RowDataContainer.Skills_Apply a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -552,8 +551,8 @@ private static global::ASMiniGame.RowDataContainer.Skills_Apply Read(global::ASM
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.Skills_Apply da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills_Apply()), b);
+							global::RowDataContainer.Skills_Apply da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.Skills_Apply()), b);
 							a = da;
 						}
 						
@@ -578,15 +577,15 @@ private static global::ASMiniGame.RowDataContainer.Skills_Apply Read(global::ASM
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.Skills_Apply da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills_Apply()), b);
+					global::RowDataContainer.Skills_Apply da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.Skills_Apply()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.Skills_Apply da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills_Apply()), b);
+				global::RowDataContainer.Skills_Apply da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.Skills_Apply()), b);
 				a = da;
 			}
 			return a;
@@ -595,7 +594,7 @@ private static global::ASMiniGame.RowDataContainer.Skills_Apply Read(global::ASM
 /// <summary>
 /// Same layout as the writers above, with int keys.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.Skills_Use a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.Skills_Use a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.Skills_Use)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.Skills_Use), a.GetType());
@@ -620,7 +619,7 @@ private static void Write(global::ASMiniGame.RowDataContainer.Skills_Use a, Prot
 /// <summary>
 /// Same pattern as the Fund reader, for the int-keyed index.
 /// </summary>
-private static global::ASMiniGame.RowDataContainer.Skills_Use Read(global::ASMiniGame.RowDataContainer.Skills_Use a, ProtoBuf.ProtoReader b) {
+private static global::RowDataContainer.Skills_Use Read(global::RowDataContainer.Skills_Use a, ProtoBuf.ProtoReader b) {
 	
 			int c;
 			while ((c = b.ReadFieldHeader()) > 0) {
@@ -628,8 +627,8 @@ private static global::ASMiniGame.RowDataContainer.Skills_Use Read(global::ASMin
 					case 1:
 					{
 						if(a == null) {
-							global::ASMiniGame.RowDataContainer.Skills_Use da;
-							ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills_Use()), b);
+							global::RowDataContainer.Skills_Use da;
+							ProtoReader.NoteObject((da = new global::RowDataContainer.Skills_Use()), b);
 							a = da;
 						}
 						
@@ -654,15 +653,15 @@ private static global::ASMiniGame.RowDataContainer.Skills_Use Read(global::ASMin
 					}
 				}
 				if(a == null) {
-					global::ASMiniGame.RowDataContainer.Skills_Use da;
-					ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills_Use()), b);
+					global::RowDataContainer.Skills_Use da;
+					ProtoReader.NoteObject((da = new global::RowDataContainer.Skills_Use()), b);
 					a = da;
 				}
 				b.SkipField();
 			}
 			if(a == null) {
-				global::ASMiniGame.RowDataContainer.Skills_Use da;
-				ProtoReader.NoteObject((da = new global::ASMiniGame.RowDataContainer.Skills_Use()), b);
+				global::RowDataContainer.Skills_Use da;
+				ProtoReader.NoteObject((da = new global::RowDataContainer.Skills_Use()), b);
 				a = da;
 			}
 			return a;
@@ -671,7 +670,7 @@ private static global::ASMiniGame.RowDataContainer.Skills_Use Read(global::ASMin
 /// <summary>
 /// Same layout as the writers above, with int keys.
 /// </summary>
-private static void Write(global::ASMiniGame.RowDataContainer.Skills_Target a, ProtoBuf.ProtoWriter b) {
+private static void Write(global::RowDataContainer.Skills_Target a, ProtoBuf.ProtoWriter b) {
 	
 		if(a.GetType() != typeof(RowDataContainer.Skills_Target)) {
 			ThrowUnexpectedSubtype(typeof(RowDataContainer.Skills_Target), a.GetType());

@@ -13,7 +13,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     /// Write overload runs at compile time, so the method never looks at the value's runtime type
     /// and nothing has to be generated while the program runs.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter writer)
+    protected override void Serialize(int key, object value, ProtoWriter writer)
     {
         // The key alone picks the writer. Keys run densely from 0 to 255, 256 types in all, and
         // each key must keep meaning the same type the model resolved it from. Inserting, removing

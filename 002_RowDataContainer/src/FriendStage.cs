@@ -3,7 +3,6 @@ namespace RowDataContainer
 	using UnityEngine;
 	using System.Collections.Generic;
 	using System.Reflection;
-	using Utility.Json;
 	using System;
 	using ProtoBuf;
 	/// <summary>

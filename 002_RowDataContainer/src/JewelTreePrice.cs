@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Reflection;
 using RowDataContainer;
-using EnumDef;
 using ProtoBuf;
 
 namespace RowDataContainer

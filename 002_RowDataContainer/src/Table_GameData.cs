@@ -1,7 +1,6 @@
 namespace RowDataContainer
 {
 	using UnityEngine;
-	using Utility.Json;
 	using System;
 	using ProtoBuf;
 	/// <summary>
