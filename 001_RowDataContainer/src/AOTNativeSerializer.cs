@@ -69,8 +69,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
 			Write(obj2, writer);
 			ProtoWriter.EndSubItem(token, writer);
-			// Returns at once, so the base fields of a Localization are not written in this call.
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Attribute_Control obj3 = obj as RowDataContainer.Table_Attribute_Control;
 		if (obj is RowDataContainer.Table_Attribute_Control)
@@ -79,7 +78,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj3, writer);
 			ProtoWriter.EndSubItem(token2, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Character obj4 = obj as RowDataContainer.Table_Character;
 		if (obj is RowDataContainer.Table_Character)
@@ -88,7 +87,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj4, writer);
 			ProtoWriter.EndSubItem(token3, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_GameData obj5 = obj as RowDataContainer.Table_GameData;
 		if (obj is RowDataContainer.Table_GameData)
@@ -97,7 +96,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token4 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj5, writer);
 			ProtoWriter.EndSubItem(token4, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_General obj6 = obj as RowDataContainer.Table_General;
 		if (obj is RowDataContainer.Table_General)
@@ -106,7 +105,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token5 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj6, writer);
 			ProtoWriter.EndSubItem(token5, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Guide obj7 = obj as RowDataContainer.Table_Guide;
 		if (obj is RowDataContainer.Table_Guide)
@@ -115,7 +114,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token6 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj7, writer);
 			ProtoWriter.EndSubItem(token6, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Guild obj8 = obj as RowDataContainer.Table_Guild;
 		if (obj is RowDataContainer.Table_Guild)
@@ -124,7 +123,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token7 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj8, writer);
 			ProtoWriter.EndSubItem(token7, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Intro obj9 = obj as RowDataContainer.Table_Intro;
 		if (obj is RowDataContainer.Table_Intro)
@@ -133,7 +132,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token8 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj9, writer);
 			ProtoWriter.EndSubItem(token8, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Item obj10 = obj as RowDataContainer.Table_Item;
 		if (obj is RowDataContainer.Table_Item)
@@ -142,7 +141,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token9 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj10, writer);
 			ProtoWriter.EndSubItem(token9, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_JewelTree obj11 = obj as RowDataContainer.Table_JewelTree;
 		if (obj is RowDataContainer.Table_JewelTree)
@@ -151,7 +150,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token10 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj11, writer);
 			ProtoWriter.EndSubItem(token10, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Reward obj12 = obj as RowDataContainer.Table_Reward;
 		if (obj is RowDataContainer.Table_Reward)
@@ -160,7 +159,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token11 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj12, writer);
 			ProtoWriter.EndSubItem(token11, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Shop obj13 = obj as RowDataContainer.Table_Shop;
 		if (obj is RowDataContainer.Table_Shop)
@@ -169,7 +168,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token12 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj13, writer);
 			ProtoWriter.EndSubItem(token12, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Skill obj14 = obj as RowDataContainer.Table_Skill;
 		if (obj is RowDataContainer.Table_Skill)
@@ -178,7 +177,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token13 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj14, writer);
 			ProtoWriter.EndSubItem(token13, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Spirit obj15 = obj as RowDataContainer.Table_Spirit;
 		if (obj is RowDataContainer.Table_Spirit)
@@ -187,7 +186,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token14 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj15, writer);
 			ProtoWriter.EndSubItem(token14, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_StoreService obj16 = obj as RowDataContainer.Table_StoreService;
 		if (obj is RowDataContainer.Table_StoreService)
@@ -196,7 +195,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token15 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj16, writer);
 			ProtoWriter.EndSubItem(token15, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_SubSystems obj17 = obj as RowDataContainer.Table_SubSystems;
 		if (obj is RowDataContainer.Table_SubSystems)
@@ -205,7 +204,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token16 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj17, writer);
 			ProtoWriter.EndSubItem(token16, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Training obj18 = obj as RowDataContainer.Table_Training;
 		if (obj is RowDataContainer.Table_Training)
@@ -214,7 +213,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token17 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj18, writer);
 			ProtoWriter.EndSubItem(token17, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_VIP obj19 = obj as RowDataContainer.Table_VIP;
 		if (obj is RowDataContainer.Table_VIP)
@@ -223,7 +222,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 			SubItemToken token18 = ProtoWriter.StartSubItem(null, writer);
 			Write(obj19, writer);
 			ProtoWriter.EndSubItem(token18, writer);
-			return;
+			goto WriteBaseFields;
 		}
 		RowDataContainer.Table_Jewel obj20 = obj as RowDataContainer.Table_Jewel;
 		if (obj is RowDataContainer.Table_Jewel)
@@ -237,6 +236,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(RowDataContainer.TableData), obj.GetType());
 		}
+		WriteBaseFields:
 		// Each dictionary entry becomes its own length-prefixed field 1 sub-message holding one
 		// key and value pair. A null dictionary writes nothing, while an empty one also writes
 		// nothing, so both read back as a null dictionary.
