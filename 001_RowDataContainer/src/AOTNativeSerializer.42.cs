@@ -7,8 +7,8 @@ using ProtoBuf.Meta;
 public sealed partial class AOTNativeSerializer : TypeModel
 {
     /// <summary>
-    /// Writes a Reward_Character as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes a Reward_Character as one field-1 entry per registry key. A null or empty registry
+    /// writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.Reward_Character a, ProtoWriter b)
     {
@@ -33,7 +33,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a Reward_Character. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads a Reward_Character. Entries merge into an existing registry, and a repeated key
+    /// throws.
     /// </summary>
     private static RowDataContainer.Reward_Character Read(RowDataContainer.Reward_Character a, ProtoReader b)
     {
@@ -93,8 +94,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a Evolution_Grade_Bonus as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes an Evolution_Grade_Bonus as one field-1 entry per registry key. A null or empty
+    /// registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.Evolution_Grade_Bonus a, ProtoWriter b)
     {
@@ -119,7 +120,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a Evolution_Grade_Bonus. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads an Evolution_Grade_Bonus. Entries merge into an existing registry, and a repeated key
+    /// throws.
     /// </summary>
     private static RowDataContainer.Evolution_Grade_Bonus Read(RowDataContainer.Evolution_Grade_Bonus a, ProtoReader b)
     {
@@ -265,8 +267,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a Char_Change_Image as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes a Char_Change_Image as one field-1 entry per registry key. A null or empty registry
+    /// writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.Char_Change_Image a, ProtoWriter b)
     {
@@ -291,7 +293,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a Char_Change_Image. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads a Char_Change_Image. Entries merge into an existing registry, and a repeated key
+    /// throws.
     /// </summary>
     private static RowDataContainer.Char_Change_Image Read(RowDataContainer.Char_Change_Image a, ProtoReader b)
     {
@@ -351,8 +354,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a CharacterCostume as one entry per registry key, each registry under its own field (1, 2, 3).
-    /// A null or empty registry writes nothing.
+    /// Writes a CharacterCostume as one entry per registry key, each registry under its own field
+    /// (1, 2, 3). A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.CharacterCostume a, ProtoWriter b)
     {
@@ -405,7 +408,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a CharacterCostume. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads a CharacterCostume. Entries merge into an existing registry, and a repeated key
+    /// throws.
     /// </summary>
     private static RowDataContainer.CharacterCostume Read(RowDataContainer.CharacterCostume a, ProtoReader b)
     {
@@ -747,8 +751,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a DungeonInfo as one entry per registry key, each registry under its own field (1, 2, 3).
-    /// A null or empty registry writes nothing.
+    /// Writes a DungeonInfo as one entry per registry key, each registry under its own field (1, 2,
+    /// 3). A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.DungeonInfo a, ProtoWriter b)
     {
@@ -1097,8 +1101,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a DailyStage as one entry per registry key, each registry under its own field (1, 2, 3).
-    /// A null or empty registry writes nothing.
+    /// Writes a DailyStage as one entry per registry key, each registry under its own field (1, 2,
+    /// 3). A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.DailyStage a, ProtoWriter b)
     {
@@ -1361,8 +1365,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a ImmotalTempleMob as one entry per registry key, each registry under its own field (1, 2).
-    /// A null or empty registry writes nothing.
+    /// Writes an ImmotalTempleMob as one entry per registry key, each registry under its own field
+    /// (1, 2). A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.ImmotalTempleMob a, ProtoWriter b)
     {
@@ -1401,7 +1405,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a ImmotalTempleMob. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads an ImmotalTempleMob. Entries merge into an existing registry, and a repeated key
+    /// throws.
     /// </summary>
     private static RowDataContainer.ImmotalTempleMob Read(RowDataContainer.ImmotalTempleMob a, ProtoReader b)
     {
@@ -1493,8 +1498,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a RecoProperty as one entry per registry key, each registry under its own field (1, 2).
-    /// A null or empty registry writes nothing.
+    /// Writes a RecoProperty as one entry per registry key, each registry under its own field (1,
+    /// 2). A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.RecoProperty a, ProtoWriter b)
     {
@@ -1625,7 +1630,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// FriendStage carries no registry, so it only rejects unexpected subclasses and writes nothing.
+    /// FriendStage carries no registry, so it only rejects unexpected subclasses and writes
+    /// nothing.
     /// </summary>
     private static void Write(RowDataContainer.FriendStage a, ProtoWriter b)
     {
@@ -1833,8 +1839,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a UI as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes an UI as one field-1 entry per registry key. A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.UI a, ProtoWriter b)
     {
@@ -1859,7 +1864,7 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a UI. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads an UI. Entries merge into an existing registry, and a repeated key throws.
     /// </summary>
     private static RowDataContainer.UI Read(RowDataContainer.UI a, ProtoReader b)
     {
@@ -2091,8 +2096,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a JewelTreeLevel as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes a JewelTreeLevel as one field-1 entry per registry key. A null or empty registry
+    /// writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.JewelTreeLevel a, ProtoWriter b)
     {
@@ -2177,8 +2182,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a JewelTreePriceRate as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes a JewelTreePriceRate as one field-1 entry per registry key. A null or empty registry
+    /// writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.JewelTreePriceRate a, ProtoWriter b)
     {
@@ -2203,7 +2208,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Reads a JewelTreePriceRate. Entries merge into an existing registry, and a repeated key throws.
+    /// Reads a JewelTreePriceRate. Entries merge into an existing registry, and a repeated key
+    /// throws.
     /// </summary>
     private static RowDataContainer.JewelTreePriceRate Read(RowDataContainer.JewelTreePriceRate a, ProtoReader b)
     {
@@ -2349,8 +2355,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a RankReward as one entry per registry key, each registry under its own field (1, 2, 3).
-    /// A null or empty registry writes nothing.
+    /// Writes a RankReward as one entry per registry key, each registry under its own field (1, 2,
+    /// 3). A null or empty registry writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.RankReward a, ProtoWriter b)
     {
@@ -2613,8 +2619,8 @@ public sealed partial class AOTNativeSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a Reward_Spirit as one field-1 entry per registry key. A null or empty registry writes
-    /// nothing.
+    /// Writes a Reward_Spirit as one field-1 entry per registry key. A null or empty registry
+    /// writes nothing.
     /// </summary>
     private static void Write(RowDataContainer.Reward_Spirit a, ProtoWriter b)
     {
